@@ -30,6 +30,13 @@ namespace Test
 			string sResult = Spell.MakeSpellCode(sTest, SpellOptions.FullSpell);
 			Assert.AreEqual(sTest2, sResult);
 		}
+
+		[Test]
+		public void TestNotChinese()
+		{
+			Assert.AreEqual("ZGA1", Spell.MakeSpellCode("中国a1", SpellOptions.SpellCode));
+			Assert.AreEqual("ZHONGGUOA1", Spell.MakeSpellCode("中国a1", SpellOptions.FullSpell));
+		}
 	}
 
 
